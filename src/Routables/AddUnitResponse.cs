@@ -1,0 +1,10 @@
+namespace Lantedor.UnitAssistant.Enrollment.Interface.Routables
+{
+    public class AddUnitResponse
+    {
+        public enum ErrorCode
+        {
+            None
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Lantedor.UnitAssistant.Enrollment.Interface.Routables
+{
+    public class GetProductTypesResponse
+    {
+    }
+}
