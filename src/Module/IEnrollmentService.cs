@@ -12,7 +12,7 @@ namespace Lantedor.UnitAssistant.Enrollment.Interface.Module
         /// Returns an error code rather than throwing; a null areaGuid means no area was chosen,
         /// and applicationsRequestingResults lists the recipients.
         /// </summary>
-        AddUnitResponse.ErrorCode AddUnit(AddUnitInfo unitInfo, Guid archiverGuid, Guid? areaGuid, Guid resquestId,
+        AddUnitResponse.ErrorCode AddUnit(AddUnitInfo unitInfo, Guid archiverGuid, Guid? areaGuid, Guid requestId,
             List<Guid> applicationsRequestingResults);
     }
 }
